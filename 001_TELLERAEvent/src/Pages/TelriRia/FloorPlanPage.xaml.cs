@@ -1,0 +1,23 @@
+using System.Net;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace TELLERA.Event.Pages.TelriRia
+{
+    public partial class FloorPlanPage : ContentPage
+    {
+        public FloorPlanPage(string url)
+        {
+            InitializeComponent();
+
+            string source = url;
+
+            // On Android the bundled viewer loads the PDF; encoding keeps the address's own ? and
+            // & inside the file parameter.
+            if (Device.RuntimePlatform == Device.Android)
+                PdfView.Source = "file:///android_asset/pdfjs/web/viewer.html?file=" + WebUtility.UrlEncode(source);
+            else
+                PdfView.Source = url;
+        }
+    }
+}
