@@ -1,6 +1,9 @@
 using Android.Content;
+using TELLERA.Event.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: ExportRenderer(typeof(PdfWebView), typeof(TELLERA.EVENT.Android.Renderers.PdfWebViewRenderer))]
 
 namespace TELLERA.EVENT.Android.Renderers
 {

@@ -1,5 +1,5 @@
 using TELLERA.Event.Pages.MasterDetail;
-using TELLERA.Event.Pages.MasterDetail.HomePage;
+using static TELLERA.Event.Pages.MasterDetail.HomePage;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -12,6 +12,7 @@ namespace TELLERA.Event.Pages.TelriRia
     {
         public ExhibitorsPage()
         {
+            // Builds the controls declared in the XAML; must run before they are used.
             InitializeComponent();
         }
 

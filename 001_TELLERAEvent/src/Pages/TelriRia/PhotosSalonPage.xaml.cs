@@ -1,4 +1,4 @@
-using TELLERA.Event.Pages.MasterDetail.HomePage;
+using static TELLERA.Event.Pages.MasterDetail.HomePage;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,7 +1,4 @@
-using TELLERA.Event.Models.A0_Base;
-using TELLERA.Event.Models.A2_Admin;
 using TELLERA.Event.Pages.MasterDetail;
-using TELLERA.Event.Pages.Others;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System;
