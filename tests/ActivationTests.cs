@@ -108,7 +108,7 @@ namespace TELLERA.Event.Tests
                 C_Activation._isAppActivated();
                 Store(1);
 
-                AppRun.Tap("Welcome");
+                AppRun.Tap("Welcome", inMenu: true);
 
                 Assert.IsType<Pages.TelriRia.WelcomeMessagePage>(AppRun.Shown);
                 AssertActivated();

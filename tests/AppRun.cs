@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using TELLERA.Event.Pages.MasterDetail;
 using Xamarin.Forms;
@@ -33,7 +34,15 @@ namespace TELLERA.Event.Tests
         /// </summary>
         public static Page Shown => FormsAppCompatActivity.Content(HomePage.MasterPage.Detail);
 
-        public static void Tap(string text) => Android.Launcher.Run("tap " + text);
+        /// <summary>
+        /// Taps the button with this text on the shown page, or in the side menu.
+        /// </summary>
+        public static void Tap(string text, bool inMenu = false)
+        {
+            Element screen = inMenu ? HomePage.MasterPage.Flyout : Shown;
+            lock (Forms.MainThread)
+                ((IButtonController)screen.Descendants().OfType<Button>().Single(button => button.Text == text)).SendClicked();
+        }
 
         public static void Back() => Android.Launcher.Run("back");
 

@@ -34,7 +34,7 @@ namespace TELLERA.Event.Tests
                 {
                     App.DatabaseLocation = Path.Combine(app.HomeFolder, "missing", "TELLERAEvent.db3");
                     // Back on the Venue page starts the app again from its start page.
-                    AppRun.Tap("Venue");
+                    AppRun.Tap("Venue", inMenu: true);
                     AppRun.Back();
 
                     var alert = Assert.Single(alerts);
