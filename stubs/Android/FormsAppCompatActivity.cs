@@ -55,7 +55,8 @@ namespace Xamarin.Forms.Platform.Android
         void Show(Page page)
         {
             Page content = Content(page);
-            if (content is FlyoutPage flyout)
+            var flyout = content as FlyoutPage;
+            if (flyout != null)
             {
                 Console.WriteLine(Screen(flyout.Flyout));
                 flyout.PropertyChanged += (sender, e) =>
@@ -68,8 +69,8 @@ namespace Xamarin.Forms.Platform.Android
                 Console.WriteLine(Screen(content));
             page.IsPlatformEnabled = content.IsPlatformEnabled = true;
             page.SendAppearing();
-            if (content is FlyoutPage shown)
-                Show(shown.Detail);
+            if (flyout != null)
+                Show(flyout.Detail);
         }
 
         /// <summary>
