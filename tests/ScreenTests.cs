@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using TELLERA.Event.Controls;
 using TELLERA.Event.Pages.MasterDetail;
@@ -114,7 +115,7 @@ namespace TELLERA.Event.Tests
         }
 
         [Fact]
-        public void TheCountdownShowsTheTimeLeftAndHidesOnceTheShowHasBegun()
+        public void TheCountdownShowsTheTimeLeftHidesOnceTheShowHasBegunAndStopsWhenLeft()
         {
             FieldInfo eventDate = typeof(WelcomePage).GetField("deventdate", BindingFlags.NonPublic | BindingFlags.Static);
             object heldDate = eventDate.GetValue(null);
@@ -134,6 +135,12 @@ namespace TELLERA.Event.Tests
                     Assert.True(home.FindByName<StackLayout>("countdown").IsVisible);
                     Assert.Equal("07", Digits("H"));
                     Assert.Equal("33", Digits("M"));
+
+                    // A page that was left no longer counts down.
+                    AppRun.Tap("Partners", inMenu: true);
+                    eventDate.SetValue(null, heldDate);
+                    Thread.Sleep(1500);
+                    Assert.True(home.FindByName<StackLayout>("countdown").IsVisible);
                 }
             }
             finally

@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Forms' Android activity: LoadApplication does the platform's part. It
 // shows the main page and each new one, and each new Detail of a master-detail page, by printing
-// it as a screen and sending it Appearing; it prints alerts and hands back presses to the app.
+// it as a screen and sending it Appearing, and sends Disappearing to the Detail it replaces; it
+// prints alerts and hands back presses to the app.
 using System;
 using System.Linq;
 using Android.Content;
@@ -59,6 +60,11 @@ namespace Xamarin.Forms.Platform.Android
             if (flyout != null)
             {
                 Console.WriteLine(Screen(flyout.Flyout));
+                flyout.PropertyChanging += (sender, e) =>
+                {
+                    if (e.PropertyName == nameof(FlyoutPage.Detail))
+                        flyout.Detail.SendDisappearing();
+                };
                 flyout.PropertyChanged += (sender, e) =>
                 {
                     if (e.PropertyName == nameof(FlyoutPage.Detail))

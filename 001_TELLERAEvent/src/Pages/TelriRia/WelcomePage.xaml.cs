@@ -30,7 +30,7 @@ namespace TELLERA.Event.Pages.TelriRia
             base.OnAppearing();
 
             // OnAppearing runs on every return to this page, so the timer is created and
-            // subscribed only once.
+            // subscribed only once; it runs only while the page is shown.
             if (!initialized)
             {
                 timerCountdown = new System.Timers.Timer();
@@ -39,7 +39,15 @@ namespace TELLERA.Event.Pages.TelriRia
                 timerCountdown.Elapsed += CutDownTimerHandler;  
                 timerCountdown.Start();
             }
+            else
+                timerCountdown.Start();
             initialized = true;
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            timerCountdown.Stop();
         }
 
         int iremainingseconds;
