@@ -10,12 +10,10 @@ namespace TELLERA.Event.Pages.TelriRia
         {
             InitializeComponent();
 
-            string source = url;
-
             // On Android the bundled viewer loads the PDF; encoding keeps the address's own ? and
             // & inside the file parameter.
             if (Device.RuntimePlatform == Device.Android)
-                PdfView.Source = "file:///android_asset/pdfjs/web/viewer.html?file=" + WebUtility.UrlEncode(source);
+                PdfView.Source = "file:///android_asset/pdfjs/web/viewer.html?file=" + WebUtility.UrlEncode(url);
             else
                 PdfView.Source = url;
         }

@@ -16,7 +16,7 @@ namespace TELLERA.Event.Pages.TelriRia
         {
             // Replaces the detail with a fresh navigation stack, so pages pushed on the old one
             // are dropped.
-            HomePage.MasterPage.Detail = new NavigationPage(new WelcomePage()) { BarBackgroundColor = Color.FromHex("#57585B") }; ;
+            HomePage.MasterPage.Detail = new NavigationPage(new WelcomePage()) { BarBackgroundColor = Color.FromHex("#57585B") };
         }
 
     }

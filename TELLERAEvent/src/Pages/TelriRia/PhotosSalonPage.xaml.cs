@@ -18,10 +18,10 @@ namespace TELLERA.Event.Pages.TelriRia
         {
             // Replaces the detail with a new navigation stack rooted at PhotosPage, discarding
             // this page rather than popping.
-            MasterPage.Detail = (new NavigationPage(new PhotosPage())
+            MasterPage.Detail = new NavigationPage(new PhotosPage())
             {
                 BarBackgroundColor = Color.FromHex("#57585B")
-            });
+            };
         }
     }
 }
