@@ -29,7 +29,7 @@ namespace TELLERA.Event.Pages.MasterDetail
             {
                 Orientation = StackOrientation.Horizontal
             };
-            var layoutWelome = new StackLayout
+            var layoutWelcome = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal
             };
@@ -176,8 +176,8 @@ namespace TELLERA.Event.Pages.MasterDetail
 
             // The title row holds only this label and has no handler, so tapping it does nothing.
             // The margins give it more height than the button rows.
-            var lbl_Saudi = new Label { Text = " TelriRia 2019 ", TextColor = Color.White, Margin = new Thickness(5, 15, 15, 15), FontSize = 16, FontAttributes = FontAttributes.Bold };
-            layoutTitle.Children.Add(lbl_Saudi);
+            var lbl_Title = new Label { Text = " TelriRia 2019 ", TextColor = Color.White, Margin = new Thickness(5, 15, 15, 15), FontSize = 16, FontAttributes = FontAttributes.Bold };
+            layoutTitle.Children.Add(lbl_Title);
 
             // The Home row opens WelcomePage, while the Welcome row below opens
             // WelcomeMessagePage. The two labels lead to different pages.
@@ -230,8 +230,8 @@ namespace TELLERA.Event.Pages.MasterDetail
                 };
                 HomePage.MasterPage.IsPresented = false;
             };
-            layoutWelome.Children.Add(welcomeImage);
-            layoutWelome.Children.Add(btn_Welcome);
+            layoutWelcome.Children.Add(welcomeImage);
+            layoutWelcome.Children.Add(btn_Welcome);
 
 
             var myaccountImage = new Image { HeightRequest = 30, WidthRequest = 30, Source = "myaccount.png", Margin = new Thickness(10, 0, 0, 0) };
@@ -467,7 +467,7 @@ namespace TELLERA.Event.Pages.MasterDetail
             stackLayout.Children.Add(separator1);
             stackLayout.Children.Add(layoutHome);
             stackLayout.Children.Add(separator0);
-            stackLayout.Children.Add(layoutWelome);
+            stackLayout.Children.Add(layoutWelcome);
             stackLayout.Children.Add(separator00);
             stackLayout.Children.Add(layoutMyAccount);
             stackLayout.Children.Add(separator11);

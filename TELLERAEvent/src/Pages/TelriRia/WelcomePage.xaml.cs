@@ -36,7 +36,7 @@ namespace TELLERA.Event.Pages.TelriRia
                 timerCountdown = new System.Timers.Timer();
                 timerCountdown.Interval = 1000;  
                 timerCountdown.Enabled = true;  
-                timerCountdown.Elapsed += CutDownTimerHandler;  
+                timerCountdown.Elapsed += CountdownTimerHandler;  
                 timerCountdown.Start();
             }
             else
@@ -79,7 +79,7 @@ namespace TELLERA.Event.Pages.TelriRia
         }
 
 
-        async void CutDownTimerHandler(object sender, System.Timers.ElapsedEventArgs e)
+        async void CountdownTimerHandler(object sender, System.Timers.ElapsedEventArgs e)
         {
             try
             {
