@@ -20,7 +20,7 @@ namespace TELLERA.Event.Pages.TelriRia
         {
             // Each tap builds a new navigation frame, so the welcome screen starts a fresh back
             // stack with only itself.
-            MasterPage.Detail = new NavigationPage(new Pages.TelriRia.WelcomePage())
+            MasterPage.Detail = new NavigationPage(new WelcomePage())
             {
                 BarBackgroundColor = Color.FromHex("#57585B")
             };
